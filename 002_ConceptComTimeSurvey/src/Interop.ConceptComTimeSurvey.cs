@@ -148,9 +148,9 @@ namespace ConceptComTimeSurvey
         public void Dispose()
         {
             // Finalize is protected on object, so it is reached through reflection.
-            // Object.Finalize does nothing, so this call releases no connection point and
-            // unadvises no sink. Every handler added through add_ChangeRilRight stays advised
-            // until it is removed explicitly.
+            // Invoke calls it virtually, so this runs the finalizer in the other part of this
+            // partial class, which unadvises every sink still advised and releases the
+            // connection point.
             typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).Invoke(this, null);
             // Suppressing finalization after the explicit call keeps the runtime from running
             // Finalize a second time on this instance.
