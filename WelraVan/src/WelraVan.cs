@@ -15,7 +15,7 @@ namespace WelraVan
 	/// Dispatch-only event interface: the source calls OnTimer by DispId 1, so the DispId values
 	/// must stay as declared.
 	/// </summary>
-	[TypeLibType(((System.Int16)(4240))), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("124C4D12-3B09-4F33-BCD4-603A6CB39741"), ComImport()]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("124C4D12-3B09-4F33-BCD4-603A6CB39741"), ComImport()]
 	public interface __xnTimer
 	{
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -220,7 +220,7 @@ namespace WelraVan
 	/// Dispatch-only event interface: the source calls each method by its DispId, so the numbers 1
 	/// to 7 must stay as declared.
 	/// </summary>
-	[TypeLibType(((System.Int16)(4240))), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("91EEB3E7-5B07-4047-93AE-56E4AE8641F4"), ComImport()]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("91EEB3E7-5B07-4047-93AE-56E4AE8641F4"), ComImport()]
 	public interface __xnDialogs
 	{
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
