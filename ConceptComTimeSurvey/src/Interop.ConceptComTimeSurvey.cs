@@ -59,15 +59,13 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // The bytes are the in-memory form of the GUID of __cptTimeSurveyQty declared below.
             // Changing either the bytes or that GUID without the other stops the sink from being
             // found.
-            global::System.Guid tmpGuid = new global::System.Guid(new byte[] { ((byte)(30)), ((byte)(177)), ((byte)(55)), ((byte)(10)), ((byte)(216)), ((byte)(89)), ((byte)(254)), ((byte)(75)), ((byte)(174)), ((byte)(152)), ((byte)(156)), ((byte)(239)), ((byte)(220)), ((byte)(106)), ((byte)(173)), ((byte)(129)) });
+            global::System.Guid tmpGuid = new global::System.Guid(new byte[] { 30, 177, 55, 10, 216, 89, 254, 75, 174, 152, 156, 239, 220, 106, 173, 129 });
             // If FindConnectionPoint throws because the source does not expose this event
             // interface, add_ChangeRilRight fails before any sink is created.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
 

@@ -31,7 +31,6 @@ namespace WelraVan
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
 			// These bytes must form the same GUID as the __xnTimer interface attribute, because
 			// FindConnectionPoint looks up the event source by this IID and the sink helper only
 			// implements that interface.
@@ -53,8 +52,7 @@ namespace WelraVan
 					179, 
 					151, 
 					65 });
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out tmp);
-			this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -108,10 +106,8 @@ namespace WelraVan
 						// Only the first sink whose delegate equals the handler is removed; a
 						// handler added twice needs two removes, and a handler never added is
 						// ignored.
-						if ((((sinkHelper.m_OnTimerDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_OnTimerDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_OnTimerDelegate != null) 
+									&& sinkHelper.m_OnTimerDelegate.Equals(handler)))
 						{
 							// The loop breaks straight after RemoveAt, so the stale len and the
 							// shifted indices are never used again.
@@ -354,7 +350,6 @@ namespace WelraVan
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
 			// These bytes must form the same GUID as the __xnDialogs interface attribute; if the
 			// two differ, the connection point found here will not accept __xnDialogs_SinkHelper
 			// in Advise.
@@ -376,8 +371,7 @@ namespace WelraVan
 					134, 
 					65, 
 					244 });
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out tmp);
-			this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -433,10 +427,8 @@ namespace WelraVan
 						// The null check skips sinks created for other dialog events, since all
 						// seven events share this one list and each sink fills only one delegate
 						// field.
-						if ((((sinkHelper.m_WMCommandDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_WMCommandDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_WMCommandDelegate != null) 
+									&& sinkHelper.m_WMCommandDelegate.Equals(handler)))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -492,10 +484,8 @@ namespace WelraVan
 					for (Int32 i = 0; (i < len); i = (i + 1))
 					{
 						__xnDialogs_SinkHelper sinkHelper = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[i]));
-						if ((((sinkHelper.m_InitDialogDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_InitDialogDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_InitDialogDelegate != null) 
+									&& sinkHelper.m_InitDialogDelegate.Equals(handler)))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -548,10 +538,8 @@ namespace WelraVan
 					for (Int32 i = 0; (i < len); i = (i + 1))
 					{
 						__xnDialogs_SinkHelper sinkHelper = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[i]));
-						if ((((sinkHelper.m_FileChangeDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_FileChangeDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_FileChangeDelegate != null) 
+									&& sinkHelper.m_FileChangeDelegate.Equals(handler)))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -604,10 +592,8 @@ namespace WelraVan
 					for (Int32 i = 0; (i < len); i = (i + 1))
 					{
 						__xnDialogs_SinkHelper sinkHelper = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[i]));
-						if ((((sinkHelper.m_FolderChangeDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_FolderChangeDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_FolderChangeDelegate != null) 
+									&& sinkHelper.m_FolderChangeDelegate.Equals(handler)))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -660,10 +646,8 @@ namespace WelraVan
 					for (Int32 i = 0; (i < len); i = (i + 1))
 					{
 						__xnDialogs_SinkHelper sinkHelper = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[i]));
-						if ((((sinkHelper.m_DialogOKDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_DialogOKDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_DialogOKDelegate != null) 
+									&& sinkHelper.m_DialogOKDelegate.Equals(handler)))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -716,10 +700,8 @@ namespace WelraVan
 					for (Int32 i = 0; (i < len); i = (i + 1))
 					{
 						__xnDialogs_SinkHelper sinkHelper = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[i]));
-						if ((((sinkHelper.m_TypeChangeDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_TypeChangeDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_TypeChangeDelegate != null) 
+									&& sinkHelper.m_TypeChangeDelegate.Equals(handler)))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -772,10 +754,8 @@ namespace WelraVan
 					for (Int32 i = 0; (i < len); i = (i + 1))
 					{
 						__xnDialogs_SinkHelper sinkHelper = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[i]));
-						if ((((sinkHelper.m_DialogCloseDelegate != null) 
-									&& ((System.Delegate)(sinkHelper.m_DialogCloseDelegate)).Equals(((System.Delegate)(handler))) 
-									== true) 
-									== true))
+						if (((sinkHelper.m_DialogCloseDelegate != null) 
+									&& sinkHelper.m_DialogCloseDelegate.Equals(handler)))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
