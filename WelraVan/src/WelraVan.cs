@@ -135,8 +135,8 @@ namespace WelraVan
 		public void Dispose()
 		{
 			// Dispose runs the finalizer through reflection, so the Finalize declared in another
-			// part of this partial class must exist; without it GetMethod returns null and Invoke
-			// throws.
+			// part of this partial class must exist; without it GetMethod finds object.Finalize,
+			// which releases nothing.
 			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// The finalizer has already run by hand here, so suppressing it stops the garbage
 			// collector from running the same cleanup a second time.
@@ -778,8 +778,8 @@ namespace WelraVan
 		public void Dispose()
 		{
 			// Dispose runs the finalizer through reflection, so the Finalize declared in another
-			// part of this partial class must exist; without it GetMethod returns null and Invoke
-			// throws.
+			// part of this partial class must exist; without it GetMethod finds object.Finalize,
+			// which releases nothing.
 			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
